@@ -1,0 +1,1461 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Diagnostics.CodeAnalysis;
+using System.IO;
+using System.Runtime.CompilerServices;
+using AngleSharp;
+using AngleSharp.Dom;
+using AngleSharp.Dom.Events;
+using AngleSharp.Html.Dom;
+using AngleSharp.Text;
+
+namespace Bunit.Web.AngleSharp {
+    [DebuggerDisplay("{OuterHtml,nq}")]
+    [DebuggerNonUserCode]
+    [GeneratedCode("Bunit.Web.AngleSharp", "1.0.0.0")]
+    sealed class HtmlPictureElementWrapper : WrapperBase<IHtmlPictureElement>, IHtmlPictureElement
+    {
+		internal HtmlPictureElementWrapper(IHtmlPictureElement element, IElementWrapperFactory elementFactory) : base(element, elementFactory)
+        {
+        }
+
+		public event DomEventHandler Aborted
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Aborted += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Aborted -= value; }
+        }
+
+		public event DomEventHandler BeforeToggle
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).BeforeToggle += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).BeforeToggle -= value; }
+        }
+
+		public event DomEventHandler Blurred
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Blurred += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Blurred -= value; }
+        }
+
+		public event DomEventHandler Cancelled
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Cancelled += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Cancelled -= value; }
+        }
+
+		public event DomEventHandler CanPlay
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).CanPlay += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).CanPlay -= value; }
+        }
+
+		public event DomEventHandler CanPlayThrough
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).CanPlayThrough += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).CanPlayThrough -= value; }
+        }
+
+		public event DomEventHandler Changed
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Changed += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Changed -= value; }
+        }
+
+		public event DomEventHandler Clicked
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Clicked += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Clicked -= value; }
+        }
+
+		public event DomEventHandler CueChanged
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).CueChanged += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).CueChanged -= value; }
+        }
+
+		public event DomEventHandler DoubleClick
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).DoubleClick += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).DoubleClick -= value; }
+        }
+
+		public event DomEventHandler Drag
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Drag += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Drag -= value; }
+        }
+
+		public event DomEventHandler DragEnd
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).DragEnd += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).DragEnd -= value; }
+        }
+
+		public event DomEventHandler DragEnter
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).DragEnter += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).DragEnter -= value; }
+        }
+
+		public event DomEventHandler DragExit
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).DragExit += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).DragExit -= value; }
+        }
+
+		public event DomEventHandler DragLeave
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).DragLeave += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).DragLeave -= value; }
+        }
+
+		public event DomEventHandler DragOver
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).DragOver += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).DragOver -= value; }
+        }
+
+		public event DomEventHandler DragStart
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).DragStart += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).DragStart -= value; }
+        }
+
+		public event DomEventHandler Dropped
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Dropped += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Dropped -= value; }
+        }
+
+		public event DomEventHandler DurationChanged
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).DurationChanged += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).DurationChanged -= value; }
+        }
+
+		public event DomEventHandler Emptied
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Emptied += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Emptied -= value; }
+        }
+
+		public event DomEventHandler Ended
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Ended += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Ended -= value; }
+        }
+
+		public event DomEventHandler Error
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Error += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Error -= value; }
+        }
+
+		public event DomEventHandler Focused
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Focused += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Focused -= value; }
+        }
+
+		public event DomEventHandler Input
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Input += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Input -= value; }
+        }
+
+		public event DomEventHandler Invalid
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Invalid += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Invalid -= value; }
+        }
+
+		public event DomEventHandler KeyDown
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).KeyDown += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).KeyDown -= value; }
+        }
+
+		public event DomEventHandler KeyPress
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).KeyPress += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).KeyPress -= value; }
+        }
+
+		public event DomEventHandler KeyUp
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).KeyUp += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).KeyUp -= value; }
+        }
+
+		public event DomEventHandler Loaded
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Loaded += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Loaded -= value; }
+        }
+
+		public event DomEventHandler LoadedData
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).LoadedData += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).LoadedData -= value; }
+        }
+
+		public event DomEventHandler LoadedMetadata
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).LoadedMetadata += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).LoadedMetadata -= value; }
+        }
+
+		public event DomEventHandler Loading
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Loading += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Loading -= value; }
+        }
+
+		public event DomEventHandler MouseDown
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).MouseDown += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).MouseDown -= value; }
+        }
+
+		public event DomEventHandler MouseEnter
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).MouseEnter += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).MouseEnter -= value; }
+        }
+
+		public event DomEventHandler MouseLeave
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).MouseLeave += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).MouseLeave -= value; }
+        }
+
+		public event DomEventHandler MouseMove
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).MouseMove += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).MouseMove -= value; }
+        }
+
+		public event DomEventHandler MouseOut
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).MouseOut += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).MouseOut -= value; }
+        }
+
+		public event DomEventHandler MouseOver
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).MouseOver += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).MouseOver -= value; }
+        }
+
+		public event DomEventHandler MouseUp
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).MouseUp += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).MouseUp -= value; }
+        }
+
+		public event DomEventHandler MouseWheel
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).MouseWheel += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).MouseWheel -= value; }
+        }
+
+		public event DomEventHandler Paused
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Paused += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Paused -= value; }
+        }
+
+		public event DomEventHandler Played
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Played += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Played -= value; }
+        }
+
+		public event DomEventHandler Playing
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Playing += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Playing -= value; }
+        }
+
+		public event DomEventHandler Progress
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Progress += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Progress -= value; }
+        }
+
+		public event DomEventHandler RateChanged
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).RateChanged += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).RateChanged -= value; }
+        }
+
+		public event DomEventHandler Resetted
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Resetted += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Resetted -= value; }
+        }
+
+		public event DomEventHandler Resized
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Resized += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Resized -= value; }
+        }
+
+		public event DomEventHandler Scrolled
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Scrolled += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Scrolled -= value; }
+        }
+
+		public event DomEventHandler Seeked
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Seeked += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Seeked -= value; }
+        }
+
+		public event DomEventHandler Seeking
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Seeking += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Seeking -= value; }
+        }
+
+		public event DomEventHandler Selected
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Selected += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Selected -= value; }
+        }
+
+		public event DomEventHandler Shown
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Shown += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Shown -= value; }
+        }
+
+		public event DomEventHandler Stalled
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Stalled += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Stalled -= value; }
+        }
+
+		public event DomEventHandler Submitted
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Submitted += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Submitted -= value; }
+        }
+
+		public event DomEventHandler Suspended
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Suspended += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Suspended -= value; }
+        }
+
+		public event DomEventHandler TimeUpdated
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).TimeUpdated += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).TimeUpdated -= value; }
+        }
+
+		public event DomEventHandler Toggled
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Toggled += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Toggled -= value; }
+        }
+
+		public event DomEventHandler VolumeChanged
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).VolumeChanged += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).VolumeChanged -= value; }
+        }
+
+		public event DomEventHandler Waiting
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			add { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Waiting += value; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			remove { Unsafe.As<IGlobalEventHandlers>(WrappedElement).Waiting -= value; }
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public void AddEventListener(String type, DomEventHandler? callback = null, Boolean capture = false)
+        {
+			WrappedElement.AddEventListener(type, callback, capture);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public void After(params INode[] nodes)
+        {
+			WrappedElement.After(nodes);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public void Append(params INode[] nodes)
+        {
+			WrappedElement.Append(nodes);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public INode AppendChild(INode child)
+        {
+			return WrappedElement.AppendChild(child);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public IShadowRoot AttachShadow(ShadowRootMode mode = ShadowRootMode.Open)
+        {
+			return WrappedElement.AttachShadow(mode);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public void Before(params INode[] nodes)
+        {
+			WrappedElement.Before(nodes);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public INode Clone(Boolean deep = true)
+        {
+			return WrappedElement.Clone(deep);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public IElement? Closest(String selectors)
+        {
+			return WrappedElement.Closest(selectors);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public DocumentPositions CompareDocumentPosition(INode otherNode)
+        {
+			return WrappedElement.CompareDocumentPosition(otherNode);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public Boolean Contains(INode otherNode)
+        {
+			return WrappedElement.Contains(otherNode);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public Boolean Dispatch(Event ev)
+        {
+			return WrappedElement.Dispatch(ev);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public void DoBlur()
+        {
+			WrappedElement.DoBlur();
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public void DoClick()
+        {
+			WrappedElement.DoClick();
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public void DoFocus()
+        {
+			WrappedElement.DoFocus();
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public void DoSpellCheck()
+        {
+			WrappedElement.DoSpellCheck();
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public Boolean Equals(INode otherNode)
+        {
+			return WrappedElement.Equals(otherNode);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public String GetAttribute(String name)
+        {
+			return WrappedElement.GetAttribute(name);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public String GetAttribute(String namespaceUri, String localName)
+        {
+			return WrappedElement.GetAttribute(namespaceUri, localName);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public IHtmlCollection<IElement> GetElementsByClassName(String classNames)
+        {
+			return WrappedElement.GetElementsByClassName(classNames);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public IHtmlCollection<IElement> GetElementsByTagName(String tagName)
+        {
+			return WrappedElement.GetElementsByTagName(tagName);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public IHtmlCollection<IElement> GetElementsByTagNameNS(String namespaceUri, String tagName)
+        {
+			return WrappedElement.GetElementsByTagNameNS(namespaceUri, tagName);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public Boolean HasAttribute(String name)
+        {
+			return WrappedElement.HasAttribute(name);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public Boolean HasAttribute(String namespaceUri, String localName)
+        {
+			return WrappedElement.HasAttribute(namespaceUri, localName);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public void Insert(AdjacentPosition position, String html)
+        {
+			WrappedElement.Insert(position, html);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public INode InsertBefore(INode newElement, INode referenceElement)
+        {
+			return WrappedElement.InsertBefore(newElement, referenceElement);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public void InvokeEventListener(Event ev)
+        {
+			WrappedElement.InvokeEventListener(ev);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public Boolean IsDefaultNamespace(String namespaceUri)
+        {
+			return WrappedElement.IsDefaultNamespace(namespaceUri);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public String? LookupNamespaceUri(String? prefix)
+        {
+			return WrappedElement.LookupNamespaceUri(prefix);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public String? LookupPrefix(String namespaceUri)
+        {
+			return WrappedElement.LookupPrefix(namespaceUri);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public Boolean Matches(String selectors)
+        {
+			return WrappedElement.Matches(selectors);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public void Normalize()
+        {
+			WrappedElement.Normalize();
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public void Prepend(params INode[] nodes)
+        {
+			WrappedElement.Prepend(nodes);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public IElement? QuerySelector(String selectors)
+        {
+			return WrappedElement.QuerySelector(selectors);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public IHtmlCollection<IElement> QuerySelectorAll(String selectors)
+        {
+			return WrappedElement.QuerySelectorAll(selectors);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public void Remove()
+        {
+			WrappedElement.Remove();
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public Boolean RemoveAttribute(String name)
+        {
+			return WrappedElement.RemoveAttribute(name);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public Boolean RemoveAttribute(String namespaceUri, String localName)
+        {
+			return WrappedElement.RemoveAttribute(namespaceUri, localName);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public INode RemoveChild(INode child)
+        {
+			return WrappedElement.RemoveChild(child);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public void RemoveEventListener(String type, DomEventHandler? callback = null, Boolean capture = false)
+        {
+			WrappedElement.RemoveEventListener(type, callback, capture);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public void Replace(params INode[] nodes)
+        {
+			WrappedElement.Replace(nodes);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public INode ReplaceChild(INode newChild, INode oldChild)
+        {
+			return WrappedElement.ReplaceChild(newChild, oldChild);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public void SetAttribute(String name, String value)
+        {
+			WrappedElement.SetAttribute(name, value);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public void SetAttribute(String namespaceUri, String name, String value)
+        {
+			WrappedElement.SetAttribute(namespaceUri, name, value);
+        }
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+   		[DebuggerHidden]
+   		[DebuggerStepThrough]
+		public void ToHtml(TextWriter writer, IMarkupFormatter formatter)
+        {
+			WrappedElement.ToHtml(writer, formatter);
+        }
+
+		public String AccessKey
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.AccessKey; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			set { WrappedElement.AccessKey = value; }
+        }
+
+		public String AccessKeyLabel
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.AccessKeyLabel; }
+        }
+
+		public IElement? AssignedSlot
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.AssignedSlot; }
+        }
+
+		public INamedNodeMap Attributes
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.Attributes; }
+        }
+
+		public String BaseUri
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.BaseUri; }
+        }
+
+		public Url BaseUrl
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.BaseUrl; }
+        }
+
+		public Int32 ChildElementCount
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.ChildElementCount; }
+        }
+
+		public INodeList ChildNodes
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.ChildNodes; }
+        }
+
+		public IHtmlCollection<IElement> Children
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.Children; }
+        }
+
+		public ITokenList ClassList
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.ClassList; }
+        }
+
+		public String ClassName
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.ClassName; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			set { WrappedElement.ClassName = value; }
+        }
+
+		public String ContentEditable
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.ContentEditable; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			set { WrappedElement.ContentEditable = value; }
+        }
+
+		public IHtmlMenuElement? ContextMenu
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.ContextMenu; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			set { WrappedElement.ContextMenu = value; }
+        }
+
+		public IStringMap Dataset
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.Dataset; }
+        }
+
+		public String Direction
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.Direction; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			set { WrappedElement.Direction = value; }
+        }
+
+		public ISettableTokenList DropZone
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.DropZone; }
+        }
+
+		public INode? FirstChild
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.FirstChild; }
+        }
+
+		public IElement? FirstElementChild
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.FirstElementChild; }
+        }
+
+		public NodeFlags Flags
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.Flags; }
+        }
+
+		public String GivenNamespaceUri
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.GivenNamespaceUri; }
+        }
+
+		public Boolean HasChildNodes
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.HasChildNodes; }
+        }
+
+		public String Id
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.Id; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			set { WrappedElement.Id = value; }
+        }
+
+		public String InnerHtml
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.InnerHtml; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			set { WrappedElement.InnerHtml = value; }
+        }
+
+		public Boolean IsContentEditable
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.IsContentEditable; }
+        }
+
+		public Boolean IsDraggable
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.IsDraggable; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			set { WrappedElement.IsDraggable = value; }
+        }
+
+		public Boolean IsFocused
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.IsFocused; }
+        }
+
+		public Boolean IsHidden
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.IsHidden; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			set { WrappedElement.IsHidden = value; }
+        }
+
+		public Boolean IsSpellChecked
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.IsSpellChecked; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			set { WrappedElement.IsSpellChecked = value; }
+        }
+
+		public Boolean IsTranslated
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.IsTranslated; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			set { WrappedElement.IsTranslated = value; }
+        }
+
+		public String Language
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.Language; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			set { WrappedElement.Language = value; }
+        }
+
+		public INode? LastChild
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.LastChild; }
+        }
+
+		public IElement? LastElementChild
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.LastElementChild; }
+        }
+
+		public String LocalName
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.LocalName; }
+        }
+
+		public String? NamespaceUri
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.NamespaceUri; }
+        }
+
+		public IElement? NextElementSibling
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.NextElementSibling; }
+        }
+
+		public INode? NextSibling
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.NextSibling; }
+        }
+
+		public String NodeName
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.NodeName; }
+        }
+
+		public NodeType NodeType
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.NodeType; }
+        }
+
+		public String? NodeValue
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.NodeValue; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			set { WrappedElement.NodeValue = value; }
+        }
+
+		public String OuterHtml
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.OuterHtml; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			set { WrappedElement.OuterHtml = value; }
+        }
+
+		public IDocument Owner
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.Owner; }
+        }
+
+		public INode? Parent
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.Parent; }
+        }
+
+		public IElement? ParentElement
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.ParentElement; }
+        }
+
+		public String? Prefix
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.Prefix; }
+        }
+
+		public IElement? PreviousElementSibling
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.PreviousElementSibling; }
+        }
+
+		public INode? PreviousSibling
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.PreviousSibling; }
+        }
+
+		public IShadowRoot? ShadowRoot
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.ShadowRoot; }
+        }
+
+		public String Slot
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.Slot; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			set { WrappedElement.Slot = value; }
+        }
+
+		public ISourceReference? SourceReference
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.SourceReference; }
+        }
+
+		public Int32 TabIndex
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.TabIndex; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			set { WrappedElement.TabIndex = value; }
+        }
+
+		public String TagName
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.TagName; }
+        }
+
+		public String TextContent
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.TextContent; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			set { WrappedElement.TextContent = value; }
+        }
+
+		public String Title
+        {
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			get { return WrappedElement.Title; }
+			[MethodImpl(MethodImplOptions.AggressiveInlining)]
+			[DebuggerHidden]
+			[DebuggerStepThrough]
+			set { WrappedElement.Title = value; }
+        }
+	}
+}
