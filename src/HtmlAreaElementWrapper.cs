@@ -1,7 +1,6 @@
 using AngleSharp;
 using AngleSharp.Css.Dom;
 using AngleSharp.Css.Values;
-using AngleSharp.Diffing.Core;
 using AngleSharp.Dom;
 using AngleSharp.Dom.Events;
 using AngleSharp.Html.Dom;

@@ -7,6 +7,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.IO;
 using System.Runtime.CompilerServices;
 
+using global::AngleSharp;
 using global::AngleSharp.Css;
 using global::AngleSharp.Css.Dom;
 using global::AngleSharp.Dom;

@@ -2,10 +2,10 @@
 #nullable enable
 namespace Bunit.Web.AngleSharp
 {
-	using AngleSharp;
-	using AngleSharp.Dom;
-	using AngleSharp.Dom.Events;
-	using AngleSharp.Html.Dom;
+	using global::AngleSharp;
+	using global::AngleSharp.Dom;
+	using global::AngleSharp.Dom.Events;
+	using global::AngleSharp.Html.Dom;
 	using System;
 	using System.Diagnostics;
 	using System.IO;

@@ -1,5 +1,4 @@
 #nullable enable
-using AngleSharp.Diffing.Core;
 using System.CodeDom.Compiler;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
@@ -10,12 +9,12 @@ using AngleSharp.Dom;
 using AngleSharp.Html.Dom;
 using AngleSharp.Media.Dom;
 using AngleSharp.Svg.Dom;
-using AngleSharp.Xml.Dom;
 using System;
 using System.Collections.Generic;
 using System.IO;
 
 namespace Bunit.Web.AngleSharp;
+using AngleSharp = global::AngleSharp;
 
 /// <summary>
 /// Wraps an existing <see cref="IHtmlHtmlElement"/> and exposes the same APIs.
@@ -702,7 +701,7 @@ internal sealed class HtmlHtmlElementWrapper : WrapperBase<IHtmlHtmlElement>, IH
 
     /// <inheritdoc/>
     [MethodImpl(MethodImplOptions.AggressiveInlining)][DebuggerStepThrough][DebuggerHidden]
-    public IShadowRoot AttachShadow(ShadowRootMode mode = ShadowRootMode.Default) => WrappedElement.AttachShadow(mode);
+    public IShadowRoot AttachShadow(ShadowRootMode mode = ShadowRootMode.Open) => WrappedElement.AttachShadow(mode);
     
     /// <inheritdoc/>
     [MethodImpl(MethodImplOptions.AggressiveInlining)][DebuggerStepThrough][DebuggerHidden]

@@ -4,6 +4,7 @@
 // ReSharper disable InconsistentNaming
 using System.CodeDom.Compiler;
 using System.Diagnostics;
+using System.IO;
 using System.Runtime.CompilerServices;
 using AngleSharp;
 using AngleSharp.Dom;

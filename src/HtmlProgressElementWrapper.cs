@@ -13,8 +13,6 @@ using AngleSharp.Dom;
 using AngleSharp.Dom.Events;
 using AngleSharp.Html.Dom;
 using AngleSharp.Text;
-using AngleSharp.Diffing.Core;
-using AngleSharp.Diffing.Extensions;
 namespace Bunit.Web.AngleSharp 
 {
     /// <summary>

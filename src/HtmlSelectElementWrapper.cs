@@ -10,8 +10,6 @@ using global::AngleSharp.Dom;
 using global::AngleSharp.Dom.Events;
 using global::AngleSharp.Html;
 using global::AngleSharp.Html.Dom;
-using Microsoft.AspNetCore.Components.RenderTree;
-using Bunit.Rendering;
 
 #nullable enable annotations
 

@@ -12,14 +12,10 @@ namespace Bunit.Web.AngleSharp
 	using global::AngleSharp.Css.Dom;
 	using global::AngleSharp.Dom;
 	using global::AngleSharp.Dom.Events;
-	using global::AngleSharp.Diffing;
-	using global::AngleSharp.Diffing.Strategies;
 	using global::AngleSharp.Html;
 	using global::AngleSharp.Html.Dom;
 	using global::AngleSharp.Svg;
 	using global::AngleSharp.Svg.Dom;
-	using global::AngleSharp.MathMl;
-	using global::AngleSharp.MathMl.Dom;
 	
 	/// <summary>
 	/// A wrapper around the HtmlSpanElement.

@@ -488,13 +488,13 @@ public static class WrapperGeneratorElementTests
 				public void DoSpellCheck()
 					=> WrappedElement.DoSpellCheck();
 				[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
-				public bool Equals(INode? otherNode)
+				public bool Equals(INode otherNode)
 					=> WrappedElement.Equals(otherNode);
 				[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
-				public string GetAttribute(string name)
+				public string? GetAttribute(string name)
 					=> WrappedElement.GetAttribute(name);
 				[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
-				public string GetAttribute(string namespaceUri, string localName)
+				public string? GetAttribute(string? namespaceUri, string localName)
 					=> WrappedElement.GetAttribute(namespaceUri, localName);
 				[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 				public IHtmlCollection<IElement> GetElementsByClassName(string classNames)
@@ -503,28 +503,28 @@ public static class WrapperGeneratorElementTests
 				public IHtmlCollection<IElement> GetElementsByTagName(string tagName)
 					=> WrappedElement.GetElementsByTagName(tagName);
 				[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
-				public IHtmlCollection<IElement> GetElementsByTagNameNS(string namespaceUri, string tagName)
+				public IHtmlCollection<IElement> GetElementsByTagNameNS(string? namespaceUri, string tagName)
 					=> WrappedElement.GetElementsByTagNameNS(namespaceUri, tagName);
 				[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 				public bool HasAttribute(string name)
 					=> WrappedElement.HasAttribute(name);
 				[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
-				public bool HasAttribute(string namespaceUri, string localName)
+				public bool HasAttribute(string? namespaceUri, string localName)
 					=> WrappedElement.HasAttribute(namespaceUri, localName);
 				[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 				public void Insert(AdjacentPosition position, string html)
 					=> WrappedElement.Insert(position, html);
 				[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
-				public INode InsertBefore(INode newElement, INode referenceElement)
+				public INode InsertBefore(INode newElement, INode? referenceElement)
 					=> WrappedElement.InsertBefore(newElement, referenceElement);
 				[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 				public void InvokeEventListener(Event ev)
 					=> WrappedElement.InvokeEventListener(ev);
 				[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
-				public bool IsDefaultNamespace(string? namespaceUri)
+				public bool IsDefaultNamespace(string namespaceUri)
 					=> WrappedElement.IsDefaultNamespace(namespaceUri);
 				[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
-				public string? LookupNamespaceUri(string? prefix)
+				public string? LookupNamespaceUri(string prefix)
 					=> WrappedElement.LookupNamespaceUri(prefix);
 				[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 				public string? LookupPrefix(string? namespaceUri)
@@ -551,7 +551,7 @@ public static class WrapperGeneratorElementTests
 				public bool RemoveAttribute(string name)
 					=> WrappedElement.RemoveAttribute(name);
 				[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
-				public bool RemoveAttribute(string namespaceUri, string localName)
+				public bool RemoveAttribute(string? namespaceUri, string localName)
 					=> WrappedElement.RemoveAttribute(namespaceUri, localName);
 				[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 				public INode RemoveChild(INode child)
@@ -566,22 +566,22 @@ public static class WrapperGeneratorElementTests
 				public INode ReplaceChild(INode newChild, INode oldChild)
 					=> WrappedElement.ReplaceChild(newChild, oldChild);
 				[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
-				public void SetAttribute(string name, string value)
+				public void SetAttribute(string name, string? value)
 					=> WrappedElement.SetAttribute(name, value);
 				[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
-				public void SetAttribute(string? namespaceUri, string name, string value)
+				public void SetAttribute(string? namespaceUri, string name, string? value)
 					=> WrappedElement.SetAttribute(namespaceUri, name, value);
 				[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 				public void ToHtml(System.IO.TextWriter writer, IMarkupFormatter formatter)
 					=> WrappedElement.ToHtml(writer, formatter);
-				public string AccessKey
+				public string? AccessKey
 				{
 					[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 					get => WrappedElement.AccessKey;
 					[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 					set => WrappedElement.AccessKey = value;
 				}
-				public string AccessKeyLabel
+				public string? AccessKeyLabel
 				{
 					[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 					get => WrappedElement.AccessKeyLabel;
@@ -605,7 +605,7 @@ public static class WrapperGeneratorElementTests
 					get => WrappedElement.BaseUri;
 					
 				}
-				public Url BaseUrl
+				public Url? BaseUrl
 				{
 					[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 					get => WrappedElement.BaseUrl;
@@ -635,14 +635,14 @@ public static class WrapperGeneratorElementTests
 					get => WrappedElement.ClassList;
 					
 				}
-				public string ClassName
+				public string? ClassName
 				{
 					[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 					get => WrappedElement.ClassName;
 					[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 					set => WrappedElement.ClassName = value;
 				}
-				public string ContentEditable
+				public string? ContentEditable
 				{
 					[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 					get => WrappedElement.ContentEditable;
@@ -668,7 +668,7 @@ public static class WrapperGeneratorElementTests
 					get => WrappedElement.Dataset;
 					
 				}
-				public string Direction
+				public string? Direction
 				{
 					[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 					get => WrappedElement.Direction;
@@ -705,7 +705,7 @@ public static class WrapperGeneratorElementTests
 					get => WrappedElement.Form;
 					
 				}
-				public string GivenNamespaceUri
+				public string? GivenNamespaceUri
 				{
 					[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 					get => WrappedElement.GivenNamespaceUri;
@@ -778,7 +778,7 @@ public static class WrapperGeneratorElementTests
 					[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 					set => WrappedElement.IsTranslated = value;
 				}
-				public string Language
+				public string? Language
 				{
 					[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 					get => WrappedElement.Language;
@@ -803,7 +803,7 @@ public static class WrapperGeneratorElementTests
 					get => WrappedElement.LocalName;
 					
 				}
-				public string NamespaceUri
+				public string? NamespaceUri
 				{
 					[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 					get => WrappedElement.NamespaceUri;
@@ -833,7 +833,7 @@ public static class WrapperGeneratorElementTests
 					get => WrappedElement.NodeType;
 					
 				}
-				public string? NodeValue
+				public string NodeValue
 				{
 					[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 					get => WrappedElement.NodeValue;
@@ -847,7 +847,7 @@ public static class WrapperGeneratorElementTests
 					[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 					set => WrappedElement.OuterHtml = value;
 				}
-				public IDocument Owner
+				public IDocument? Owner
 				{
 					[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 					get => WrappedElement.Owner;
@@ -889,7 +889,7 @@ public static class WrapperGeneratorElementTests
 					get => WrappedElement.ShadowRoot;
 					
 				}
-				public string Slot
+				public string? Slot
 				{
 					[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 					get => WrappedElement.Slot;
@@ -915,14 +915,14 @@ public static class WrapperGeneratorElementTests
 					get => WrappedElement.TagName;
 					
 				}
-				public string? TextContent
+				public string TextContent
 				{
 					[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 					get => WrappedElement.TextContent;
 					[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 					set => WrappedElement.TextContent = value;
 				}
-				public string Title
+				public string? Title
 				{
 					[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 					get => WrappedElement.Title;

@@ -150,7 +150,7 @@ internal static partial class WrapperGenerator
 
 			return string.Join('\n', members.Select(x
 				=> $$"""
-				public {{x.PropertyType.GetFriendlyTypeName(elementType)}} {{x.Name}}
+				public {{x.GetFriendlyTypeName(elementType)}} {{x.Name}}
 				{
 					[MethodImpl(MethodImplOptions.AggressiveInlining), DebuggerHidden, DebuggerStepThrough]
 					get => WrappedElement.{{x.Name}};
