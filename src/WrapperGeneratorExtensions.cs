@@ -32,7 +32,7 @@ internal static class WrapperGeneratorExtensions
 	/// <summary>
 	/// Joins <paramref name="values"/> with <c>", "</c>.
 	/// </summary>
-	public static string JoinWithCommaSpace(this IEnumerable<string> values)
+	public static string JoinWithCommaSpace(this IEnumerable<string?> values)
 		=> string.Join(", ", values);
 
 	/// <summary>
