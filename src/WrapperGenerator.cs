@@ -11,12 +11,10 @@ internal static partial class WrapperGenerator
 {
 	/// <summary>
 	/// Creates the XML documentation of a generated member from the <paramref name="summary"/> markup,
-	/// written out as <c>///</c> lines; <see langword="null"/> when there is no summary.
+	/// written out as <c>///</c> lines.
 	/// </summary>
 	private static XElement? XmlDoc(string summary)
-		=> string.IsNullOrWhiteSpace(summary)
-			? null
-			: new XmlDocComment(XElement.Parse($"<summary>{summary}</summary>"));
+		=> new XmlDocComment(XElement.Parse($"<summary>{summary}</summary>"));
 
 	/// <summary>
 	/// Indents every non-empty line of <paramref name="text"/> by <paramref name="level"/> tabs.
